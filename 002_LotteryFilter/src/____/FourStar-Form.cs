@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using 四星缩水.utils;
+using System.Net.Sockets;
+
+namespace 四星缩水
+{
+    public partial class FourStar : Form
+    {
+        private void OnCell4_7Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCellButton(item, 4, 7);
+        }
+        private void OnCell4_8Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCellButton(item, 4, 8);
+        }
+        private void OnCell4_9Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCellButton(item, 4, 9);
+        }
+
+        /// <summary>
+        /// Flips one digit's selected flag in cellStates[row] and recolours its button so the
+        /// colour always matches the stored flag. Both row and item must already be keys, or the
+        /// dictionary indexer throws KeyNotFoundException.
+        /// </summary>
+        private void ToggleCell(Button view, int row, int item)
+        {
+            Dictionary<int, bool> selectDict = cellStates[row];
+            if (selectDict[item] == true)
+            {
+                selectDict[item] = false;
+                view.BackColor = offColor;
+            }
+            else
+            {
+                // The flag is written before BackColor is set, so if view is null (the sender was
+                // not a Button) the state still changes before the exception.
+                selectDict[item] = true;
+                view.BackColor = onColor;
+            }
+        }
+
+        private void OnCell1_0Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 0);
+        }
+        private void OnCell1_1Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 1);
+        }
+        private void OnCell1_2Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 2);
+        }
+        private void OnCell1_3Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 3);
+        }
+        private void OnCell1_4Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 4);
+        }
+
+
+        private void OnCell2_0Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 0);
+        }
+
+        private void OnCell2_1Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 1);
+        }
+
+        private void OnCell2_2Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 2);
+        }
+
+        private void OnCell2_3Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 3);
+        }
+
+        private void OnCell2_4Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 4);
+        }
+
+        private void OnCell3_0Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 0);
+        }
+
+        private void OnCell3_1Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 1);
+        }
+
+        private void OnCell3_2Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 2);
+        }
+
+        private void OnCell3_3Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 3);
+        }
+
+        private void OnCell3_4Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 4);
+        }
+
+        private void OnCell4_0Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 0);
+        }
+
+        private void OnCell4_1Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 1);
+        }
+
+        private void OnCell4_2Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 2);
+        }
+
+        private void OnCell4_3Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 3);
+        }
+
+        private void OnCell4_4Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 4);
+        }
+
+        private void ClearPlaceholderText(object o, EventArgs w)
+        {
+            // Only the exact placeholder text is cleared, so a real amount the user typed survives
+            // later clicks.
+            if (inputBox.Text == "单注金额")
+            {
+                inputBox.Text = "";
+            }
+        }
+
+
+
+        private void BlockCtrlKeyWhenNotLoggedIn(object o, KeyEventArgs w)
+        {
+            // Before login, any key pressed with Ctrl held shows the notice and is swallowed; keys
+            // without Ctrl pass through unchanged.
+            if (fourCommon.isLogin == false)
+            {
+                if (w.Control)
+                {
+                    MessageBox.Show(messageText, messageCaption);
+                    // Handled = true stops the text box from acting on the combination, such as
+                    // pasting with Ctrl+V.
+                    w.Handled = true;
+                }
+            }
+            else
+            {
+                // After login, all keys are passed through, with or without Ctrl.
+                w.Handled = false;
+            }
+        }
+
+
+
+        #region Win Forms Designer
+        #region
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // components stays null when the designer added no components, so it is checked first.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // The base Form is always disposed, whatever the components check found.
+            base.Dispose(disposing);
+        }
+        #endregion
+        #endregion
+    }
+}
