@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using 四星缩水.utils;
 using System.Net.Sockets;
@@ -9,20 +10,62 @@ namespace 四星缩水
 {
     public partial class FourStar : Form
     {
+        private readonly Color offColor = SystemColors.Control;
+        private readonly Color onColor = Color.Orange;
+        private readonly string messageText = "请先登录后再使用此功能。";
+        private readonly string messageCaption = "提示";
+        // Rows 1-4 are 千位, 百位, 十位 and 个位, each holding the digits 0-9, all off at start.
+        private readonly Dictionary<int, Dictionary<int, bool>> cellStates = new Dictionary<int, Dictionary<int, bool>>();
+
+        public FourStar()
+        {
+            for (int row = 1; row <= 4; row++)
+            {
+                cellStates[row] = new Dictionary<int, bool>();
+                for (int digit = 0; digit <= 9; digit++) cellStates[row][digit] = false;
+            }
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Keeps the codes whose digits are picked in every row that has a pick, and shows them
+        /// with their count, the group count and, when an amount is given, the total amount.
+        /// </summary>
+        private void OnFilterClick(object o, EventArgs w)
+        {
+            bean.条件 condition = new bean.条件();
+            List<int>[] positions = { condition.Num千位, condition.Num百位, condition.Num十位, condition.Num个位 };
+            int picked = 0;
+            for (int row = 1; row <= 4; row++)
+            {
+                foreach (KeyValuePair<int, bool> cell in cellStates[row])
+                    if (cell.Value) positions[row - 1].Add(cell.Key);
+                if (positions[row - 1].Count > 0) picked++;
+            }
+            condition.Num定位容错 = new int[] { picked, picked };
+            List<string> kept = LotteryFilter.NumberFilter.FilterPlayCodes(condition);
+            resultBox.Text = string.Join(" ", kept);
+            string summary = string.Format("共{0}注，组选{1}注", kept.Count, Utils.四星组选.Count);
+            decimal amount;
+            if (decimal.TryParse(inputBox.Text, out amount))
+                summary += string.Format("，金额{0}", kept.Count * amount);
+            summaryLabel.Text = summary;
+        }
+
         private void OnCell4_7Click(object o, EventArgs w)
         {
             Button item = o as Button;
-            ToggleCellButton(item, 4, 7);
+            ToggleCell(item, 4, 7);
         }
         private void OnCell4_8Click(object o, EventArgs w)
         {
             Button item = o as Button;
-            ToggleCellButton(item, 4, 8);
+            ToggleCell(item, 4, 8);
         }
         private void OnCell4_9Click(object o, EventArgs w)
         {
             Button item = o as Button;
-            ToggleCellButton(item, 4, 9);
+            ToggleCell(item, 4, 9);
         }
 
         /// <summary>
@@ -72,6 +115,31 @@ namespace 四星缩水
             Button item = o as Button;
             ToggleCell(item, 1, 4);
         }
+        private void OnCell1_5Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 5);
+        }
+        private void OnCell1_6Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 6);
+        }
+        private void OnCell1_7Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 7);
+        }
+        private void OnCell1_8Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 8);
+        }
+        private void OnCell1_9Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 1, 9);
+        }
 
 
         private void OnCell2_0Click(object o, EventArgs w)
@@ -104,6 +172,36 @@ namespace 四星缩水
             ToggleCell(item, 2, 4);
         }
 
+        private void OnCell2_5Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 5);
+        }
+
+        private void OnCell2_6Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 6);
+        }
+
+        private void OnCell2_7Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 7);
+        }
+
+        private void OnCell2_8Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 8);
+        }
+
+        private void OnCell2_9Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 2, 9);
+        }
+
         private void OnCell3_0Click(object o, EventArgs w)
         {
             Button item = o as Button;
@@ -134,6 +232,36 @@ namespace 四星缩水
             ToggleCell(item, 3, 4);
         }
 
+        private void OnCell3_5Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 5);
+        }
+
+        private void OnCell3_6Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 6);
+        }
+
+        private void OnCell3_7Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 7);
+        }
+
+        private void OnCell3_8Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 8);
+        }
+
+        private void OnCell3_9Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 3, 9);
+        }
+
         private void OnCell4_0Click(object o, EventArgs w)
         {
             Button item = o as Button;
@@ -162,6 +290,18 @@ namespace 四星缩水
         {
             Button item = o as Button;
             ToggleCell(item, 4, 4);
+        }
+
+        private void OnCell4_5Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 5);
+        }
+
+        private void OnCell4_6Click(object o, EventArgs w)
+        {
+            Button item = o as Button;
+            ToggleCell(item, 4, 6);
         }
 
         private void ClearPlaceholderText(object o, EventArgs w)
