@@ -11,12 +11,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Runs an action that may open windows or message boxes, closes each one that opens, and
-    /// tells what opened: the form, with Text set to a message box's caption and message.
+    /// Runs an action that may open windows or message boxes, hands each one that opens to
+    /// onOpen, then closes it, and tells what opened.
     /// </summary>
     static class Dialogs
     {
-        public static List<Form> CloseWhatOpens(Action action)
+        public static List<Form> CloseWhatOpens(Action action, Action<Form> onOpen = null)
         {
             var known = Application.OpenForms.Cast<Form>().ToList();
             var opened = new List<Form>();
@@ -27,6 +27,7 @@ namespace Tests
                 {
                     if (known.Contains(form) || opened.Contains(form)) continue;
                     opened.Add(form);
+                    onOpen?.Invoke(form);
                     form.Close();
                 }
             };
@@ -39,9 +40,26 @@ namespace Tests
         /// <summary>The captions and texts of the message boxes that the action showed.</summary>
         public static List<string> Messages(Action action)
         {
-            return CloseWhatOpens(action).Where(f => f.GetType().Name == "MessageBoxForm")
+            return MessagesIn(CloseWhatOpens(action));
+        }
+
+        public static List<string> MessagesIn(List<Form> opened)
+        {
+            return opened.Where(f => f.GetType().Name == "MessageBoxForm")
                 .Select(f => f.Text + "|" + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f))
                 .ToList();
+        }
+
+        /// <summary>Lets the window work until the condition holds, ten seconds at most.</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            var until = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(condition());
         }
 
         public static T Control<T>(Control parent, string name) where T : Control

@@ -1,4 +1,4 @@
-using ConfigurationStatus;
+using static IntelligentPlanning.ConfigurationStatus;
 using IntelligentPlanning.CustomControls;
 using System;
 using System.Data;
