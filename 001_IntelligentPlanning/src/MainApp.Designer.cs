@@ -45,16 +45,19 @@ namespace IntelligentPlanning
             // Mnu_Login
             // 
             this.Mnu_Login.Name = "Mnu_Login";
+            this.Mnu_Login.Click += new System.EventHandler(this.Mnu_Login_Click);
             this.Mnu_Login.Text = "登录";
             // 
             // Mnu_Modify
             // 
             this.Mnu_Modify.Name = "Mnu_Modify";
+            this.Mnu_Modify.Click += new System.EventHandler(this.Mnu_Modify_Click);
             this.Mnu_Modify.Text = "修改密码";
             // 
             // Mnu_System
             // 
             this.Mnu_System.Name = "Mnu_System";
+            this.Mnu_System.Click += new System.EventHandler(this.Mnu_System_Click);
             this.Mnu_System.Text = "系统设置";
             // 
             // Lbl_Lottery

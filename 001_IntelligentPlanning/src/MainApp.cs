@@ -70,6 +70,30 @@ namespace IntelligentPlanning
             StartDownload();
         }
 
+        private void Mnu_Login_Click(object sender, EventArgs e)
+        {
+            using (FrmUserLogin frm = new FrmUserLogin())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
+        private void Mnu_Modify_Click(object sender, EventArgs e)
+        {
+            // The constructor closes the dialog itself when nobody is logged in.
+            FrmModify frm = new FrmModify(AppInfo.Account);
+            if (!frm.IsDisposed) frm.ShowDialog(this);
+            frm.Dispose();
+        }
+
+        private void Mnu_System_Click(object sender, EventArgs e)
+        {
+            using (FrmSystem frm = new FrmSystem())
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         private void Tmr_Time_Tick(object sender, EventArgs e)
         {
             Lbl_Time.Text = AppInfo.Current.CheckTimeInOpenTime();

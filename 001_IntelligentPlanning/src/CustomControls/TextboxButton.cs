@@ -19,8 +19,6 @@ namespace IntelligentPlanning.CustomControls
             button.Dock = DockStyle.Right;
             button.Width = 22;
             button.Cursor = Cursors.Default;
-            button.FlatStyle = FlatStyle.Flat;
-            button.FlatAppearance.BorderSize = 0;
             button.Click += (sender, e) => ButtonClick?.Invoke(button, e);
             Controls.Add(button);
         }
