@@ -13,7 +13,7 @@ namespace Tests
 {
     public class MainAppTests
     {
-        static readonly string DrawsFile = Path.Combine(Environment.GetEnvironmentVariable("STUB_DATA") ?? "../stubs/data", "draws-3.txt");
+        static readonly string DrawsFile = Path.Combine(Environment.GetEnvironmentVariable("STUB_DATA"), "draws-3.txt");
 
         [Fact]
         public void MainOpensTheMainWindowOnCqssc()

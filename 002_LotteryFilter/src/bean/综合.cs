@@ -48,10 +48,10 @@ namespace 四星缩水.bean
         public 综合(string code)
         {
             PlayOpenCode = code;
-            Num号码 = code.Select(c => c - '0').ToArray();
+            Num号码 = code.Select(digit => digit - '0').ToArray();
             int a = Thousand = Num号码[0];
             int b = Hundred = Num号码[1];
-            int c2 = Ten = Num号码[2];
+            int c = Ten = Num号码[2];
             int d = Unit = Num号码[3];
 
             Num胆码 = Num号码.Distinct().OrderBy(n => n).ToArray();
@@ -67,12 +67,12 @@ namespace 四星缩水.bean
             Num大小 = string.Concat(Num号码.Select(n => n >= 5 ? "大" : "小"));
             Num路数 = string.Concat(Num号码.Select(n => n % 3));
 
-            Num上山号 = a < b && b < c2 && c2 < d;
-            Num下山号 = a > b && b > c2 && c2 > d;
-            Num凸号 = Math.Min(b, c2) > Math.Max(a, d);
-            Num凹号 = Math.Max(b, c2) < Math.Min(a, d);
-            NumN型 = a < b && b > c2 && c2 < d;
-            Num反N型 = a > b && b < c2 && c2 > d;
+            Num上山号 = a < b && b < c && c < d;
+            Num下山号 = a > b && b > c && c > d;
+            Num凸号 = Math.Min(b, c) > Math.Max(a, d);
+            Num凹号 = Math.Max(b, c) < Math.Min(a, d);
+            NumN型 = a < b && b > c && c < d;
+            Num反N型 = a > b && b < c && c > d;
 
             // Sizes of the groups of equal digits, largest first: {4}, {3,1}, {2,2}, {2,1,1} or {1,1,1,1}.
             int[] groups = Num号码.GroupBy(n => n).Select(g => g.Count()).OrderByDescending(n => n).ToArray();
