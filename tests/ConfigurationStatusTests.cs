@@ -42,8 +42,13 @@ namespace Tests
         [Fact]
         public void CqsscHalvesTheIntervalFromThe73rdPeriod()
         {
-            var periods = new ConfigurationStatus("CQSSC").Lottery.TimeList;
+            var lottery = new ConfigurationStatus("CQSSC").Lottery;
+            var periods = lottery.TimeList;
             Assert.Equal(119, periods.Count);
+            // Period numbers run on from 024, one key a period.
+            Assert.Equal(119, lottery.TimeDir.Count);
+            Assert.Equal(periods[0].beginOpenTime, lottery.TimeDir["024"]);
+            Assert.Equal(periods[118].beginOpenTime, lottery.TimeDir["142"]);
             Assert.Equal(Enumerable.Repeat(10.0, 72).Concat(Enumerable.Repeat(5.0, 47)), Minutes(periods));
             Assert.Equal(Today + "100000", periods[0].beginOpenTime);
             Assert.Equal(Today + "220000", periods[72].beginOpenTime);

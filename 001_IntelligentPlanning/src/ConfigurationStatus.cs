@@ -80,6 +80,7 @@ namespace IntelligentPlanning
                     Lottery.TimeList.Add(tmp);
                     beginTime = beginTime.AddMinutes(pInterval);
                     Lottery.TimeDir[beginYM.ToString().PadLeft(3, '0')] = tmp.beginOpenTime;
+                    beginYM++;
                     count++;
                 }
             }
