@@ -27,7 +27,8 @@ DATA = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(os.pat
 BLOCK = '<div class="b_kjjg"><table width="100%" height="100%" cellspacing="0" cellpadding="0" border="0">'
 NUMBER = '<td align="center"><div class="tibold">{}</div></td>'
 NS = "{http://tempuri.org/}"
-# The salt FrmModify adds to the ID and old password when it signs a ModifyUser call.
+# The salt FrmModify adds to the ID and old password when it signs a ModifyUser call
+# (the program's ModifyUser_SignSalt setting in App.config).
 SALT = "SIGNING_SALT_PLACEHOLDER"
 
 

@@ -28,5 +28,14 @@ namespace IntelligentPlanning.Properties {
                 return ((string)(this["verify_WebReference_Service1"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SIGNING_SALT_PLACEHOLDER")]
+        public string ModifyUser_SignSalt {
+            get {
+                return ((string)(this["ModifyUser_SignSalt"]));
+            }
+        }
     }
 }

@@ -94,7 +94,7 @@ namespace IntelligentPlanning
             {
                 Ckb_Ok.Enabled = false;
                 Ckb_Ok.Text = "正在登录..";
-                string keyStr = CommFunc.MD52(myAccout.ID + CommFunc.MD52(Txt_OPW.Text.Trim()) + "SIGNING_SALT_PLACEHOLDER");
+                string keyStr = CommFunc.MD52(myAccout.ID + CommFunc.MD52(Txt_OPW.Text.Trim()) + Properties.Settings.Default.ModifyUser_SignSalt);
                 RegUser.ModifyUserAsync(myAccout.ID, CommFunc.MD52(Txt_OPW.Text.Trim()), CommFunc.MD52(Txt_PW.Text.Trim()), CommFunc.MD52(Txt_PW2.Text.Trim()),keyStr);
             }
 
