@@ -80,7 +80,7 @@ namespace Tests
                 ok.Enabled = false;
                 messages = Dialogs.Messages(() => completed.Invoke(login, new object[] { null,
                     new IntelligentPlanning.WebReference.LoginUserCompletedEventArgs(null, new System.Net.WebException("down"), false, null) }));
-                Assert.Empty(messages);
+                Assert.Equal(new[] { "|登录失败。" }, messages);
                 Assert.True(ok.Enabled);
                 Assert.Equal("登录", ok.Text);
                 Assert.False(AppInfo.Account.LoginStatus);

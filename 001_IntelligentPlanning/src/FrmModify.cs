@@ -57,7 +57,7 @@ namespace IntelligentPlanning
             }
             catch
             {
-
+                CommFunc.PublicMessageAll("用户修改失败。", "");
             }
             Ckb_Ok.Enabled = true;
             Ckb_Ok.Text = "登录";

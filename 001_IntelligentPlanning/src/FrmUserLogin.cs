@@ -46,7 +46,7 @@ namespace IntelligentPlanning
             }
             catch
             {
-
+                CommFunc.PublicMessageAll("登录失败。", "");
             }
             Ckb_Ok.Enabled = true;
             Ckb_Ok.Text = "登录";
