@@ -92,9 +92,12 @@ namespace Tests
             Keeps(c => c.Num号码组合["必开号"] = new[] { "12" }, new[] { "1390" }, new[] { "1290" });
             Keeps(c => c.Num号码组合["二码必开"] = new[] { "12" }, new[] { "1290" }, new[] { "1390" });
             Keeps(c => c.Num号码组合["组_3组合"] = new[] { "123" }, new[] { "1245" }, new[] { "3214" });
-            Keeps(c => c.Num号码组合["二码组合"] = new[] { "123" }, new[] { "3214" }, new[] { "1245" });
+            Keeps(c => c.Num号码组合["二码组合"] = new[] { "12" }, new[] { "1290" }, new[] { "1390" });
             Keeps(c => c.Num号码组合["位码组合"] = new[] { "1gg9" }, new[] { "1238" }, new[] { "1239" });
             Keeps(c => c.Num垃圾复试.Add(new[] { "1", "2", "34", "5" }), new[] { "1255" }, new[] { "1235", "1245" });
+            // Each junk entry is matched on its own, not pieced together from two.
+            Keeps(c => { c.Num垃圾复试.Add(new[] { "1", "0", "0", "0" }); c.Num垃圾复试.Add(new[] { "2", "3", "4", "5" }); },
+                new[] { "1345" }, new[] { "1000", "2345" });
         }
 
         [Fact]

@@ -393,12 +393,11 @@ namespace LotteryFilter
                 {
                     if (y.Length == 4)
                     {
-                        bool z = false, aa = false, ab = false, ac = false;
-
                         for (int ad = 0; ad < w.Num垃圾复试.Count; ad++)
                         {
                             if (w.Num垃圾复试[ad].Length == 4)
                             {
+                                bool z = false, aa = false, ab = false, ac = false;
                                 for (int ae = 0; ae < w.Num垃圾复试[ad][0].Length; ae++) if (w.Num垃圾复试[ad][0].Substring(ae, 1) == o.Thousand.ToString()) z = true;
                                 for (int ae = 0; ae < w.Num垃圾复试[ad][1].Length; ae++) if (w.Num垃圾复试[ad][1].Substring(ae, 1) == o.Hundred.ToString()) aa = true;
                                 for (int ae = 0; ae < w.Num垃圾复试[ad][2].Length; ae++) if (w.Num垃圾复试[ad][2].Substring(ae, 1) == o.Ten.ToString()) ab = true;
@@ -512,7 +511,7 @@ namespace LotteryFilter
         }
 
         /// <summary>
-        /// Fails only when no three-character entry has all its digits in the candidate.
+        /// Fails only when no two-character entry has both its digits in the candidate.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool CheckTwoCodeGroups(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
@@ -524,9 +523,9 @@ namespace LotteryFilter
                 string[] z = w.Num号码组合["二码组合"];
                 foreach (string aa in z)
                 {
-                    if (aa.Length == 3)
+                    if (aa.Length == 2)
                     {
-                        if (o.PlayOpenCode.Contains(aa[0].ToString()) && o.PlayOpenCode.Contains(aa[1].ToString()) && o.PlayOpenCode.Contains(aa[2].ToString()))
+                        if (o.PlayOpenCode.Contains(aa[0].ToString()) && o.PlayOpenCode.Contains(aa[1].ToString()))
                         {
 
                         }
@@ -536,7 +535,7 @@ namespace LotteryFilter
                         }
                     }
                 }
-                // Entries not of length 3 count toward z.Length but not toward y. An empty array
+                // Entries not of length 2 count toward z.Length but not toward y. An empty array
                 // fails every candidate.
                 if (y == z.Length) x = false;
             }
