@@ -31,7 +31,7 @@ namespace 四星缩水
         /// Keeps the codes whose digits are picked in every row that has a pick, and shows them
         /// with their count, the group count and, when an amount is given, the total amount.
         /// </summary>
-        private void OnFilterClick(object o, EventArgs w)
+        private void OnFilterClick(object sender, EventArgs e)
         {
             bean.条件 condition = new bean.条件();
             List<int>[] positions = { condition.Num千位, condition.Num百位, condition.Num十位, condition.Num个位 };
@@ -52,259 +52,259 @@ namespace 四星缩水
             summaryLabel.Text = summary;
         }
 
-        private void OnCell4_7Click(object o, EventArgs w)
+        private void OnCell4_7Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 7);
         }
-        private void OnCell4_8Click(object o, EventArgs w)
+        private void OnCell4_8Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 8);
         }
-        private void OnCell4_9Click(object o, EventArgs w)
+        private void OnCell4_9Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 9);
         }
 
         /// <summary>
         /// Flips one digit's selected flag in cellStates[row] and recolours its button so the
-        /// colour always matches the stored flag. Both row and item must already be keys, or the
+        /// colour always matches the stored flag. Both row and digit must already be keys, or the
         /// dictionary indexer throws KeyNotFoundException.
         /// </summary>
-        private void ToggleCell(Button view, int row, int item)
+        private void ToggleCell(Button view, int row, int digit)
         {
             Dictionary<int, bool> selectDict = cellStates[row];
-            if (selectDict[item] == true)
+            if (selectDict[digit])
             {
-                selectDict[item] = false;
+                selectDict[digit] = false;
                 view.BackColor = offColor;
             }
             else
             {
                 // The flag is written before BackColor is set, so if view is null (the sender was
                 // not a Button) the state still changes before the exception.
-                selectDict[item] = true;
+                selectDict[digit] = true;
                 view.BackColor = onColor;
             }
         }
 
-        private void OnCell1_0Click(object o, EventArgs w)
+        private void OnCell1_0Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 0);
         }
-        private void OnCell1_1Click(object o, EventArgs w)
+        private void OnCell1_1Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 1);
         }
-        private void OnCell1_2Click(object o, EventArgs w)
+        private void OnCell1_2Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 2);
         }
-        private void OnCell1_3Click(object o, EventArgs w)
+        private void OnCell1_3Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 3);
         }
-        private void OnCell1_4Click(object o, EventArgs w)
+        private void OnCell1_4Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 4);
         }
-        private void OnCell1_5Click(object o, EventArgs w)
+        private void OnCell1_5Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 5);
         }
-        private void OnCell1_6Click(object o, EventArgs w)
+        private void OnCell1_6Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 6);
         }
-        private void OnCell1_7Click(object o, EventArgs w)
+        private void OnCell1_7Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 7);
         }
-        private void OnCell1_8Click(object o, EventArgs w)
+        private void OnCell1_8Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 8);
         }
-        private void OnCell1_9Click(object o, EventArgs w)
+        private void OnCell1_9Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 1, 9);
         }
 
 
-        private void OnCell2_0Click(object o, EventArgs w)
+        private void OnCell2_0Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 0);
         }
 
-        private void OnCell2_1Click(object o, EventArgs w)
+        private void OnCell2_1Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 1);
         }
 
-        private void OnCell2_2Click(object o, EventArgs w)
+        private void OnCell2_2Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 2);
         }
 
-        private void OnCell2_3Click(object o, EventArgs w)
+        private void OnCell2_3Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 3);
         }
 
-        private void OnCell2_4Click(object o, EventArgs w)
+        private void OnCell2_4Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 4);
         }
 
-        private void OnCell2_5Click(object o, EventArgs w)
+        private void OnCell2_5Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 5);
         }
 
-        private void OnCell2_6Click(object o, EventArgs w)
+        private void OnCell2_6Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 6);
         }
 
-        private void OnCell2_7Click(object o, EventArgs w)
+        private void OnCell2_7Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 7);
         }
 
-        private void OnCell2_8Click(object o, EventArgs w)
+        private void OnCell2_8Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 8);
         }
 
-        private void OnCell2_9Click(object o, EventArgs w)
+        private void OnCell2_9Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 2, 9);
         }
 
-        private void OnCell3_0Click(object o, EventArgs w)
+        private void OnCell3_0Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 0);
         }
 
-        private void OnCell3_1Click(object o, EventArgs w)
+        private void OnCell3_1Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 1);
         }
 
-        private void OnCell3_2Click(object o, EventArgs w)
+        private void OnCell3_2Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 2);
         }
 
-        private void OnCell3_3Click(object o, EventArgs w)
+        private void OnCell3_3Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 3);
         }
 
-        private void OnCell3_4Click(object o, EventArgs w)
+        private void OnCell3_4Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 4);
         }
 
-        private void OnCell3_5Click(object o, EventArgs w)
+        private void OnCell3_5Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 5);
         }
 
-        private void OnCell3_6Click(object o, EventArgs w)
+        private void OnCell3_6Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 6);
         }
 
-        private void OnCell3_7Click(object o, EventArgs w)
+        private void OnCell3_7Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 7);
         }
 
-        private void OnCell3_8Click(object o, EventArgs w)
+        private void OnCell3_8Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 8);
         }
 
-        private void OnCell3_9Click(object o, EventArgs w)
+        private void OnCell3_9Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 3, 9);
         }
 
-        private void OnCell4_0Click(object o, EventArgs w)
+        private void OnCell4_0Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 0);
         }
 
-        private void OnCell4_1Click(object o, EventArgs w)
+        private void OnCell4_1Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 1);
         }
 
-        private void OnCell4_2Click(object o, EventArgs w)
+        private void OnCell4_2Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 2);
         }
 
-        private void OnCell4_3Click(object o, EventArgs w)
+        private void OnCell4_3Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 3);
         }
 
-        private void OnCell4_4Click(object o, EventArgs w)
+        private void OnCell4_4Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 4);
         }
 
-        private void OnCell4_5Click(object o, EventArgs w)
+        private void OnCell4_5Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 5);
         }
 
-        private void OnCell4_6Click(object o, EventArgs w)
+        private void OnCell4_6Click(object sender, EventArgs e)
         {
-            Button item = o as Button;
+            Button item = sender as Button;
             ToggleCell(item, 4, 6);
         }
 
-        private void ClearPlaceholderText(object o, EventArgs w)
+        private void ClearPlaceholderText(object sender, EventArgs e)
         {
             // Only the exact placeholder text is cleared, so a real amount the user typed survives
             // later clicks.
@@ -316,31 +316,30 @@ namespace 四星缩水
 
 
 
-        private void BlockCtrlKeyWhenNotLoggedIn(object o, KeyEventArgs w)
+        private void BlockCtrlKeyWhenNotLoggedIn(object sender, KeyEventArgs e)
         {
             // Before login, any key pressed with Ctrl held shows the notice and is swallowed; keys
             // without Ctrl pass through unchanged.
-            if (fourCommon.isLogin == false)
+            if (!fourCommon.isLogin)
             {
-                if (w.Control)
+                if (e.Control)
                 {
                     MessageBox.Show(messageText, messageCaption);
                     // Handled = true stops the text box from acting on the combination, such as
                     // pasting with Ctrl+V.
-                    w.Handled = true;
+                    e.Handled = true;
                 }
             }
             else
             {
                 // After login, all keys are passed through, with or without Ctrl.
-                w.Handled = false;
+                e.Handled = false;
             }
         }
 
 
 
         #region Win Forms Designer
-        #region
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -355,7 +354,6 @@ namespace 四星缩水
             // The base Form is always disposed, whatever the components check found.
             base.Dispose(disposing);
         }
-        #endregion
         #endregion
     }
 }
