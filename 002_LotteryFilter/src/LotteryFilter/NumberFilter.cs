@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using 四星缩水.bean;
-using System.Runtime.CompilerServices;
 
 namespace LotteryFilter
 {
@@ -16,55 +15,53 @@ namespace LotteryFilter
         /// <summary>
         /// 判断某个号码是否满足某些条件
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static List<string> FilterPlayCodes(四星缩水.bean.条件 o)
+        public static List<string> FilterPlayCodes(条件 condition)
         {
-            List<string> w = new List<string>();
-            List<string> x = new List<string>();
+            List<string> kept = new List<string>();
+            List<string> groupKeys = new List<string>();
             // Replaced with a fresh list on every run, so group picks from an earlier call do not
             // carry over. Entries are added in the order of 四星号码.
             四星缩水.Utils.四星组选 = new List<string>();
-            List<四星缩水.bean.综合> y = 四星缩水.Utils.四星号码;
-            int[] z = o.Num条件容错;
-            foreach (四星缩水.bean.综合 aa in y)
+            int[] tolerance = condition.Num条件容错;
+            foreach (综合 code in 四星缩水.Utils.四星号码)
             {
-                Dictionary<string, int> ab = new Dictionary<string, int> { { "符合数", 0 }, { "容错数", 0 } };
-                CheckBankerNumbers(ab, aa, o);
-                CheckPositions(ab, aa, o);
-                CheckCommonNumbers(ab, aa, o);
-                CheckAcValue(ab, aa, o);
-                CheckPrimeComposite(ab, aa, o);
-                CheckOddEven(ab, aa, o);
-                CheckBigSmall(ab, aa, o);
-                CheckRoads(ab, aa, o);
-                CheckShapes(ab, aa, o);
-                CheckSpecialExclusions(ab, aa, o);
-                CheckSumExclusions(ab, aa, o);
-                CheckSpan(ab, aa, o);
-                CheckSumTail(ab, aa, o);
-                CheckDirectExclusions(ab, aa, o);
-                CheckJunkCompound(ab, aa, o);
-                CheckMustOpenPairs(ab, aa, o);
-                CheckTwoCodeMustOpen(ab, aa, o);
-                CheckThreeCodeGroups(ab, aa, o);
-                CheckTwoCodeGroups(ab, aa, o);
-                CheckPositionCodes(ab, aa, o);
-                // The miss count must lie inside the inclusive range [z[0], z[1]]. For example,
-                // {0, 1} keeps candidates that fail at most one condition. A lower bound above
-                // zero drops candidates that pass everything.
-                if (z[0] <= ab["容错数"] && ab["容错数"] <= z[1])
+                Dictionary<string, int> 容错 = new Dictionary<string, int> { { "符合数", 0 }, { "容错数", 0 } };
+                CheckBankerNumbers(容错, code, condition);
+                CheckPositions(容错, code, condition);
+                CheckCommonNumbers(容错, code, condition);
+                CheckAcValue(容错, code, condition);
+                CheckPrimeComposite(容错, code, condition);
+                CheckOddEven(容错, code, condition);
+                CheckBigSmall(容错, code, condition);
+                CheckRoads(容错, code, condition);
+                CheckShapes(容错, code, condition);
+                CheckSpecialExclusions(容错, code, condition);
+                CheckSumExclusions(容错, code, condition);
+                CheckSpan(容错, code, condition);
+                CheckSumTail(容错, code, condition);
+                CheckDirectExclusions(容错, code, condition);
+                CheckJunkCompound(容错, code, condition);
+                CheckMustOpenPairs(容错, code, condition);
+                CheckTwoCodeMustOpen(容错, code, condition);
+                CheckThreeCodeGroups(容错, code, condition);
+                CheckTwoCodeGroups(容错, code, condition);
+                CheckPositionCodes(容错, code, condition);
+                // The miss count must lie inside the inclusive range [tolerance[0], tolerance[1]].
+                // For example, {0, 1} keeps candidates that fail at most one condition. A lower
+                // bound above zero drops candidates that pass everything.
+                if (tolerance[0] <= 容错["容错数"] && 容错["容错数"] <= tolerance[1])
                 {
-                    // Only the first kept candidate for each Num组选胆码 key goes into 四星组选, while w
-                    // keeps every candidate that passes.
-                    if (!x.Contains(aa.Num组选胆码))
+                    // Only the first kept candidate for each Num组选胆码 key goes into 四星组选, while
+                    // kept takes every candidate that passes.
+                    if (!groupKeys.Contains(code.Num组选胆码))
                     {
-                        x.Add(aa.Num组选胆码);
-                        四星缩水.Utils.四星组选.Add(aa.PlayOpenCode);
+                        groupKeys.Add(code.Num组选胆码);
+                        四星缩水.Utils.四星组选.Add(code.PlayOpenCode);
                     }
-                    w.Add(aa.PlayOpenCode);
+                    kept.Add(code.PlayOpenCode);
                 }
             }
-            return w;
+            return kept;
         }
 
         /// <summary>
@@ -72,309 +69,295 @@ namespace LotteryFilter
         /// skipped. The count must fall inside Num胆码容错, so with no groups set the count is 0 and
         /// must still be in range.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckBankerNumbers(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckBankerNumbers(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            int y = 0;
-            int[] z = w.Num胆码容错;
-            for (int aa = 1; aa <= 4; aa++)
+            bool passed = true;
+            int matched = 0;
+            int[] tolerance = condition.Num胆码容错;
+            for (int group = 1; group <= 4; group++)
             {
-                List<int> ab = w.Num胆码[aa];
-                List<int> ac = w.Num胆码参数[aa];
-                if (ab.Count > 0)
+                List<int> digits = condition.Num胆码[group];
+                List<int> counts = condition.Num胆码参数[group];
+                if (digits.Count > 0)
                 {
                     // With 记重 set, the digits are checked with repeats (Num号码); otherwise Num胆码 is
                     // used.
-                    if (w.Num胆码记重)
+                    if (condition.Num胆码记重)
                     {
-                        if (四星缩水.Utils.persistTwo(ab.ToArray(), ac.ToArray(), o.Num号码) == "1") y++;
+                        if (四星缩水.Utils.persistTwo(digits.ToArray(), counts.ToArray(), code.Num号码) == "1") matched++;
                     }
                     else
                     {
-                        if (四星缩水.Utils.persistTwo(ab.ToArray(), ac.ToArray(), o.Num胆码) == "1") y++;
+                        if (四星缩水.Utils.persistTwo(digits.ToArray(), counts.ToArray(), code.Num胆码) == "1") matched++;
                     }
                 }
             }
-            if (z[0] <= y && y <= z[1]) { }
+            if (tolerance[0] <= matched && matched <= tolerance[1]) { }
             else
             {
-                x = false;
+                passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Counts the positions whose digit is in that position's list. Empty lists add nothing,
         /// and the count must fall inside Num定位容错.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckPositions(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckPositions(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            int y = 0;
-            int[] z = w.Num定位容错;
-            if (w.Num千位.Count > 0 && w.Num千位.Contains(o.Thousand)) y++;
-            if (w.Num百位.Count > 0 && w.Num百位.Contains(o.Hundred)) y++;
-            if (w.Num十位.Count > 0 && w.Num十位.Contains(o.Ten)) y++;
-            if (w.Num个位.Count > 0 && w.Num个位.Contains(o.Unit)) y++;
-            if (z[0] <= y && y <= z[1]) { }
+            bool passed = true;
+            int matched = 0;
+            int[] tolerance = condition.Num定位容错;
+            if (condition.Num千位.Count > 0 && condition.Num千位.Contains(code.Thousand)) matched++;
+            if (condition.Num百位.Count > 0 && condition.Num百位.Contains(code.Hundred)) matched++;
+            if (condition.Num十位.Count > 0 && condition.Num十位.Contains(code.Ten)) matched++;
+            if (condition.Num个位.Count > 0 && condition.Num个位.Contains(code.Unit)) matched++;
+            if (tolerance[0] <= matched && matched <= tolerance[1]) { }
             else
             {
-                x = false;
+                passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails when any digit of the candidate is in Num通码. A digit that appears twice still
         /// costs only one miss.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckCommonNumbers(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckCommonNumbers(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num通码.Count > 0)
+            bool passed = true;
+            if (condition.Num通码.Count > 0)
             {
-                foreach (int y in o.Num号码)
-                    if (w.Num通码.Contains(y)) x = false;
+                foreach (int digit in code.Num号码)
+                    if (condition.Num通码.Contains(digit)) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails when the candidate's AC value is in the list. An empty list leaves every candidate
         /// passing.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckAcValue(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckAcValue(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.NumAC值.Count > 0)
+            bool passed = true;
+            if (condition.NumAC值.Count > 0)
             {
-                if (w.NumAC值.Contains(o.NumAC)) x = false;
+                if (condition.NumAC值.Contains(code.NumAC)) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails when the candidate's prime/composite pattern equals any selected key. Only the
         /// keys are compared.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckPrimeComposite(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckPrimeComposite(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码质合.Count > 0)
+            bool passed = true;
+            if (condition.Num号码质合.Count > 0)
             {
-                for (int y = 0; y < w.Num号码质合.Count; y++)
+                for (int i = 0; i < condition.Num号码质合.Count; i++)
                 {
-                    string z = w.Num号码质合.ElementAt(y).Key;
-                    if (o.Num质合.Equals(z)) x = false;
+                    string key = condition.Num号码质合.ElementAt(i).Key;
+                    if (code.Num质合.Equals(key)) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckOddEven(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckOddEven(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码奇偶.Count > 0)
+            bool passed = true;
+            if (condition.Num号码奇偶.Count > 0)
             {
-                for (int y = 0; y < w.Num号码奇偶.Count; y++)
+                for (int i = 0; i < condition.Num号码奇偶.Count; i++)
                 {
-                    string z = w.Num号码奇偶.ElementAt(y).Key;
-                    if (o.Num奇偶.Equals(z)) x = false;
+                    string key = condition.Num号码奇偶.ElementAt(i).Key;
+                    if (code.Num奇偶.Equals(key)) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckBigSmall(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckBigSmall(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码大小.Count > 0)
+            bool passed = true;
+            if (condition.Num号码大小.Count > 0)
             {
-                for (int y = 0; y < w.Num号码大小.Count; y++)
+                for (int i = 0; i < condition.Num号码大小.Count; i++)
                 {
-                    string z = w.Num号码大小.ElementAt(y).Key;
-                    if (o.Num大小.Equals(z)) x = false;
+                    string key = condition.Num号码大小.ElementAt(i).Key;
+                    if (code.Num大小.Equals(key)) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckRoads(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckRoads(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码012路.Count > 0)
+            bool passed = true;
+            if (condition.Num号码012路.Count > 0)
             {
-                for (int y = 0; y < w.Num号码012路.Count; y++)
+                for (int i = 0; i < condition.Num号码012路.Count; i++)
                 {
-                    string z = w.Num号码012路.ElementAt(y).Key;
-                    if (o.Num路数.Equals(z)) x = false;
+                    string key = condition.Num号码012路.ElementAt(i).Key;
+                    if (code.Num路数.Equals(key)) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Each selected shape name fails the candidate whose matching shape flag is set. Names
         /// must match these literals exactly.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckShapes(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckShapes(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码形态.Count > 0)
+            bool passed = true;
+            if (condition.Num号码形态.Count > 0)
             {
-                for (int y = 0; y < w.Num号码形态.Count; y++)
+                for (int i = 0; i < condition.Num号码形态.Count; i++)
                 {
-                    string z = w.Num号码形态.ElementAt(y).Key;
-                    if (o.Num上山号 && z.Equals("上山号")) x = false;
-                    if (o.Num下山号 && z.Equals("下山号")) x = false;
-                    if (o.Num凸号 && z.Equals("凸号")) x = false;
-                    if (o.Num凹号 && z.Equals("凹号")) x = false;
-                    if (o.NumN型 && z.Equals("N型")) x = false;
-                    if (o.Num反N型 && z.Equals("反N型")) x = false;
+                    string key = condition.Num号码形态.ElementAt(i).Key;
+                    if (code.Num上山号 && key.Equals("上山号")) passed = false;
+                    if (code.Num下山号 && key.Equals("下山号")) passed = false;
+                    if (code.Num凸号 && key.Equals("凸号")) passed = false;
+                    if (code.Num凹号 && key.Equals("凹号")) passed = false;
+                    if (code.NumN型 && key.Equals("N型")) passed = false;
+                    if (code.Num反N型 && key.Equals("反N型")) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Each selected name fails the candidate whose matching flag is set. Names must match
         /// these literals exactly.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckSpecialExclusions(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckSpecialExclusions(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num特别排除.Count > 0)
+            bool passed = true;
+            if (condition.Num特别排除.Count > 0)
             {
-                for (int y = 0; y < w.Num特别排除.Count; y++)
+                for (int i = 0; i < condition.Num特别排除.Count; i++)
                 {
-                    string z = w.Num特别排除.ElementAt(y).Key;
-                    if (o.Num豹子 && z.Equals("豹子号")) x = false;
-                    if (o.Num不连 && z.Equals("不连号")) x = false;
-                    if (o.Num2连 && z.Equals("2连号")) x = false;
-                    if (o.Num3连 && z.Equals("3连号")) x = false;
-                    if (o.Num4连 && z.Equals("4连号")) x = false;
-                    if (o.Num散号 && z.Equals("散号")) x = false;
-                    if (o.Num对子号 && z.Equals("对子号")) x = false;
-                    if (o.Num三同号 && z.Equals("三同号")) x = false;
-                    if (o.Num两个对子 && z.Equals("两个对子")) x = false;
+                    string key = condition.Num特别排除.ElementAt(i).Key;
+                    if (code.Num豹子 && key.Equals("豹子号")) passed = false;
+                    if (code.Num不连 && key.Equals("不连号")) passed = false;
+                    if (code.Num2连 && key.Equals("2连号")) passed = false;
+                    if (code.Num3连 && key.Equals("3连号")) passed = false;
+                    if (code.Num4连 && key.Equals("4连号")) passed = false;
+                    if (code.Num散号 && key.Equals("散号")) passed = false;
+                    if (code.Num对子号 && key.Equals("对子号")) passed = false;
+                    if (code.Num三同号 && key.Equals("三同号")) passed = false;
+                    if (code.Num两个对子 && key.Equals("两个对子")) passed = false;
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckSumTail(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckSumTail(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num和值尾.Count > 0)
+            bool passed = true;
+            if (condition.Num和值尾.Count > 0)
             {
-                if (w.Num和值尾.Contains(o.Num和值尾)) x = false;
+                if (condition.Num和值尾.Contains(code.Num和值尾)) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckSpan(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckSpan(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num跨度.Count > 0)
+            bool passed = true;
+            if (condition.Num跨度.Count > 0)
             {
-                if (w.Num跨度.Contains(o.Num跨度)) x = false;
+                if (condition.Num跨度.Contains(code.Num跨度)) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Null rather than empty disables this check. The sum is compared as its decimal string,
         /// so the list holds strings such as "18".
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckSumExclusions(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckSumExclusions(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num和值排除 != null)
-                if (w.Num和值排除.Contains(o.Num和值.ToString())) x = false;
-            if (!x)
+            bool passed = true;
+            if (condition.Num和值排除 != null)
+                if (condition.Num和值排除.Contains(code.Num和值.ToString())) passed = false;
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
 
         /// <summary>
         /// Null disables this check. The whole code is compared as a string against the list.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckDirectExclusions(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckDirectExclusions(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num直选排除 != null)
-                if (w.Num直选排除.Contains(o.PlayOpenCode.ToString())) x = false;
-            if (!x)
+            bool passed = true;
+            if (condition.Num直选排除 != null)
+                if (condition.Num直选排除.Contains(code.PlayOpenCode)) passed = false;
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
 
         }
 
@@ -383,26 +366,25 @@ namespace LotteryFilter
         /// characters. Each digit is compared as a one-character string. Entries of other lengths
         /// are skipped.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckJunkCompound(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckJunkCompound(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num垃圾复试.Count > 0)
+            bool passed = true;
+            if (condition.Num垃圾复试.Count > 0)
             {
-                foreach (string[] y in w.Num垃圾复试)
+                foreach (string[] entry in condition.Num垃圾复试)
                 {
-                    if (y.Length == 4)
+                    if (entry.Length == 4)
                     {
-                        for (int ad = 0; ad < w.Num垃圾复试.Count; ad++)
+                        for (int i = 0; i < condition.Num垃圾复试.Count; i++)
                         {
-                            if (w.Num垃圾复试[ad].Length == 4)
+                            if (condition.Num垃圾复试[i].Length == 4)
                             {
-                                bool z = false, aa = false, ab = false, ac = false;
-                                for (int ae = 0; ae < w.Num垃圾复试[ad][0].Length; ae++) if (w.Num垃圾复试[ad][0].Substring(ae, 1) == o.Thousand.ToString()) z = true;
-                                for (int ae = 0; ae < w.Num垃圾复试[ad][1].Length; ae++) if (w.Num垃圾复试[ad][1].Substring(ae, 1) == o.Hundred.ToString()) aa = true;
-                                for (int ae = 0; ae < w.Num垃圾复试[ad][2].Length; ae++) if (w.Num垃圾复试[ad][2].Substring(ae, 1) == o.Ten.ToString()) ab = true;
-                                for (int ae = 0; ae < w.Num垃圾复试[ad][3].Length; ae++) if (w.Num垃圾复试[ad][3].Substring(ae, 1) == o.Unit.ToString()) ac = true;
-                                if (z && aa != false && ab != false && ac) x = false;
+                                bool thousandHit = false, hundredHit = false, tenHit = false, unitHit = false;
+                                for (int j = 0; j < condition.Num垃圾复试[i][0].Length; j++) if (condition.Num垃圾复试[i][0].Substring(j, 1) == code.Thousand.ToString()) thousandHit = true;
+                                for (int j = 0; j < condition.Num垃圾复试[i][1].Length; j++) if (condition.Num垃圾复试[i][1].Substring(j, 1) == code.Hundred.ToString()) hundredHit = true;
+                                for (int j = 0; j < condition.Num垃圾复试[i][2].Length; j++) if (condition.Num垃圾复试[i][2].Substring(j, 1) == code.Ten.ToString()) tenHit = true;
+                                for (int j = 0; j < condition.Num垃圾复试[i][3].Length; j++) if (condition.Num垃圾复试[i][3].Substring(j, 1) == code.Unit.ToString()) unitHit = true;
+                                if (thousandHit && hundredHit && tenHit && unitHit) passed = false;
                             }
                         }
 
@@ -410,11 +392,11 @@ namespace LotteryFilter
                 }
 
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
 
         }
 
@@ -423,127 +405,123 @@ namespace LotteryFilter
         /// are ignored. Contains works on characters, so the pair "11" matches any candidate with a
         /// single 1.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckMustOpenPairs(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckMustOpenPairs(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码组合.ContainsKey("必开号"))
+            bool passed = true;
+            if (condition.Num号码组合.ContainsKey("必开号"))
             {
-                foreach (string y in w.Num号码组合["必开号"])
+                foreach (string pair in condition.Num号码组合["必开号"])
                 {
-                    if (y.Length == 2)
+                    if (pair.Length == 2)
                     {
-                        if (o.PlayOpenCode.Contains(y[0].ToString()) && o.PlayOpenCode.Contains(y[1].ToString())) x = false;
+                        if (code.PlayOpenCode.Contains(pair[0].ToString()) && code.PlayOpenCode.Contains(pair[1].ToString())) passed = false;
                     }
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails only when no two-character entry has both of its digits in the candidate.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckTwoCodeMustOpen(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckTwoCodeMustOpen(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            int y = 0;
-            if (w.Num号码组合.ContainsKey("二码必开"))
+            bool passed = true;
+            int misses = 0;
+            if (condition.Num号码组合.ContainsKey("二码必开"))
             {
-                string[] z = w.Num号码组合["二码必开"];
-                foreach (string aa in z)
+                string[] entries = condition.Num号码组合["二码必开"];
+                foreach (string pair in entries)
                 {
-                    if (aa.Length == 2)
+                    if (pair.Length == 2)
                     {
-                        if (o.PlayOpenCode.Contains(aa[0].ToString()) && o.PlayOpenCode.Contains(aa[1].ToString()))
+                        if (code.PlayOpenCode.Contains(pair[0].ToString()) && code.PlayOpenCode.Contains(pair[1].ToString()))
                         {
 
                         }
                         else
                         {
-                            y++;
+                            misses++;
                         }
                     }
                 }
-                // Entries of other lengths are not counted in y but are counted in z.Length, so
-                // when such an entry is present this check never fails. An empty array gives 0 ==
-                // 0 and fails every candidate.
-                if (y == z.Length) x = false;
+                // Entries of other lengths are not counted in misses but are counted in
+                // entries.Length, so when such an entry is present this check never fails. An empty
+                // array gives 0 == 0 and fails every candidate.
+                if (misses == entries.Length) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails when the candidate contains all three digits of any three-character entry. Repeats
         /// are not counted, so "112" matches 1278.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckThreeCodeGroups(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckThreeCodeGroups(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码组合.ContainsKey("组_3组合"))
+            bool passed = true;
+            if (condition.Num号码组合.ContainsKey("组_3组合"))
             {
-                string[] y = w.Num号码组合["组_3组合"];
-                foreach (string z in y)
+                string[] entries = condition.Num号码组合["组_3组合"];
+                foreach (string group in entries)
                 {
-                    if (z.Length == 3)
+                    if (group.Length == 3)
                     {
-                        if (o.PlayOpenCode.Contains(z[0].ToString()) && o.PlayOpenCode.Contains(z[1].ToString()) && o.PlayOpenCode.Contains(z[2].ToString()))
+                        if (code.PlayOpenCode.Contains(group[0].ToString()) && code.PlayOpenCode.Contains(group[1].ToString()) && code.PlayOpenCode.Contains(group[2].ToString()))
                         {
-                            x = false;
+                            passed = false;
                         }
                     }
                 }
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
         /// Fails only when no two-character entry has both its digits in the candidate.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckTwoCodeGroups(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckTwoCodeGroups(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            int y = 0;
-            if (w.Num号码组合.ContainsKey("二码组合"))
+            bool passed = true;
+            int misses = 0;
+            if (condition.Num号码组合.ContainsKey("二码组合"))
             {
-                string[] z = w.Num号码组合["二码组合"];
-                foreach (string aa in z)
+                string[] entries = condition.Num号码组合["二码组合"];
+                foreach (string pair in entries)
                 {
-                    if (aa.Length == 2)
+                    if (pair.Length == 2)
                     {
-                        if (o.PlayOpenCode.Contains(aa[0].ToString()) && o.PlayOpenCode.Contains(aa[1].ToString()))
+                        if (code.PlayOpenCode.Contains(pair[0].ToString()) && code.PlayOpenCode.Contains(pair[1].ToString()))
                         {
 
                         }
                         else
                         {
-                            y++;
+                            misses++;
                         }
                     }
                 }
-                // Entries not of length 2 count toward z.Length but not toward y. An empty array
-                // fails every candidate.
-                if (y == z.Length) x = false;
+                // Entries not of length 2 count toward entries.Length but not toward misses. An
+                // empty array fails every candidate.
+                if (misses == entries.Length) passed = false;
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
         /// <summary>
@@ -551,34 +529,33 @@ namespace LotteryFilter
         /// digit. The candidate fails when all four positions match. For example, "1gg9" fails 1239
         /// but not 1238.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool CheckPositionCodes(Dictionary<string, int> 容错, 四星缩水.bean.综合 o, 四星缩水.bean.条件 w)
+        private static bool CheckPositionCodes(Dictionary<string, int> 容错, 综合 code, 条件 condition)
         {
-            bool x = true;
-            if (w.Num号码组合.ContainsKey("位码组合"))
+            bool passed = true;
+            if (condition.Num号码组合.ContainsKey("位码组合"))
             {
-                string[] y = w.Num号码组合["位码组合"];
-                foreach (string z in y)
+                string[] patterns = condition.Num号码组合["位码组合"];
+                foreach (string pattern in patterns)
                 {
-                    if (z.Length == 4)
+                    if (pattern.Length == 4)
                     {
-                        bool aa = false, ab = false, ac = false, ad = false;
+                        bool thousandHit = false, hundredHit = false, tenHit = false, unitHit = false;
 
-                        if (z.Substring(0, 1).Equals("g") || z.Substring(0, 1).Equals(o.Thousand.ToString())) aa = true;
-                        if (z.Substring(1, 1).Equals("g") || z.Substring(1, 1).Equals(o.Hundred.ToString())) ab = true;
-                        if (z.Substring(2, 1).Equals("g") || z.Substring(2, 1).Equals(o.Ten.ToString())) ac = true;
-                        if (z.Substring(3, 1).Equals("g") || z.Substring(3, 1).Equals(o.Unit.ToString())) ad = true;
+                        if (pattern.Substring(0, 1).Equals("g") || pattern.Substring(0, 1).Equals(code.Thousand.ToString())) thousandHit = true;
+                        if (pattern.Substring(1, 1).Equals("g") || pattern.Substring(1, 1).Equals(code.Hundred.ToString())) hundredHit = true;
+                        if (pattern.Substring(2, 1).Equals("g") || pattern.Substring(2, 1).Equals(code.Ten.ToString())) tenHit = true;
+                        if (pattern.Substring(3, 1).Equals("g") || pattern.Substring(3, 1).Equals(code.Unit.ToString())) unitHit = true;
 
-                        if (aa && ab != false && ac != false && ad) x = false;
+                        if (thousandHit && hundredHit && tenHit && unitHit) passed = false;
                     }
                 }
 
             }
-            if (!x)
+            if (!passed)
             {
                 容错["容错数"]++;
             }
-            return x;
+            return passed;
         }
 
     }
