@@ -23,7 +23,7 @@ namespace IntelligentPlanning
         {
             InitializeComponent();
             myAccout = Account;
-            if (Account.ID == "" || Account.LoginStatus == false)
+            if (Account.ID == "" || !Account.LoginStatus)
             {
                 CommFunc.PublicMessageAll("請先登入帳户。", "");
                 this.Close();
@@ -132,7 +132,7 @@ namespace IntelligentPlanning
 
         private void Txt_ButtonClick(object sender, EventArgs e)
         {
-            System.Windows.Forms.Button btn = sender as System.Windows.Forms.Button;
+            Button btn = sender as Button;
             TextBox txt = btn.Parent as TextBox;
             int x = this.Location.X + this.Pnl_Main.Location.X + txt.Location.X - 20;
             int y = this.Location.Y + this.Pnl_Main.Location.Y + txt.Location.Y + txt.Height + 29;

@@ -89,9 +89,9 @@ namespace IntelligentPlanning
                 string 播放声音 = doc.SelectSingleNode("系统参数/播放声音").InnerText;
                 // bool.ToString() writes "True" or "False", so this matches what the OK handler
                 // saves; any other text reads as unchecked.
-                CB_isSound.Checked = (播放声音 == "True" ? true : false);
-                string 声音警告 = doc.SelectSingleNode("系统参数/操作提示").InnerText;
-                CB_isTips.Checked = (声音警告 == "True" ? true : false);
+                CB_isSound.Checked = 播放声音 == "True";
+                string 操作提示 = doc.SelectSingleNode("系统参数/操作提示").InnerText;
+                CB_isTips.Checked = 操作提示 == "True";
             }
             catch
             { }
