@@ -177,7 +177,7 @@ namespace IntelligentPlanning
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmModify";
             this.Text = "修改密码";
-            this.Load += new System.EventHandler(this.FrmUserLogin_Load);
+            this.Load += new System.EventHandler(this.FrmModify_Load);
             this.Pnl_Main.ResumeLayout(false);
             this.Pnl_Main.PerformLayout();
             this.Pnl_Bottom.ResumeLayout(false);

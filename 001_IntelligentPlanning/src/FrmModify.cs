@@ -10,7 +10,7 @@ namespace IntelligentPlanning
 {
     internal partial class FrmModify : ExForm
     {
-        #region FrmUserLogin
+        #region FrmModify
 
         public static string LoginID = "";
         public static string LoginName = "";
@@ -63,7 +63,7 @@ namespace IntelligentPlanning
             Ckb_Ok.Text = "登录";
         }
 
-        private void FrmUserLogin_Load(object sender, EventArgs e)
+        private void FrmModify_Load(object sender, EventArgs e)
         {
 
         }
